@@ -349,8 +349,7 @@ public partial class MainWindow
 		this.B_GetData.CanFocus = true;
 		this.B_GetData.Name = "B_GetData";
 		this.B_GetData.UseUnderline = true;
-		// This button's label is empty, so it shows no text.
-		this.B_GetData.Label = "";
+		this.B_GetData.Label = global::Mono.Unix.Catalog.GetString ("Get__Data");
 		this.Fixed1.Add (this.B_GetData);
 		global::Gtk.Fixed.FixedChild w24 = ((global::Gtk.Fixed.FixedChild)(this.Fixed1 [this.B_GetData]));
 		w24.X = 187;
@@ -625,6 +624,7 @@ public partial class MainWindow
 		this.B_Gotoxy.Clicked += new global::System.EventHandler (this.Goto_xyClick);
 		this.B_Unlock.Clicked += new global::System.EventHandler (this.UnlockClick);
 		this.B_GetInt.Clicked += new global::System.EventHandler (this.GetIntClick);
+		this.B_GetData.Clicked += new global::System.EventHandler (this.Get_DataClick);
 		this.B_DispChar.Clicked += new global::System.EventHandler (this.Disp_CharClick);
 		this.B_GetCursor.Clicked += new global::System.EventHandler (this.Get_CursorClick);
 		this.B_DllVer.Clicked += new global::System.EventHandler (this.Dll_VerClick);
