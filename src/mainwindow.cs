@@ -229,16 +229,18 @@ public partial class MainWindow: Gtk.Window
   
     protected void Goto_xyClick (object sender, EventArgs e)
     {
-			// Convert.ToByte throws on empty or non-numeric text and on values outside 0 to 255,
-			// so the coordinates must be typed as small integers.
-			Gotoxy(Convert.ToByte(Entry_X.Text), Convert.ToByte(Entry_Y.Text));
+			byte x, y;
+			// Empty or non-numeric text, or a value outside 0 to 255, moves nothing.
+			if (Byte.TryParse(Entry_X.Text, out x) && Byte.TryParse(Entry_Y.Text, out y))
+				Gotoxy(x, y);
 	}
     
     protected void Disp_CharClick (object sender, EventArgs e)
     {
 			// Convert.ToChar on a string accepts exactly one character; empty or longer text
-			// throws.
-			Disp_Char(Convert.ToChar(Entry_Char.Text));
+			// sends nothing.
+			if (Entry_Char.Text.Length == 1)
+				Disp_Char(Convert.ToChar(Entry_Char.Text));
 	}
   
     protected void UnlockClick (object sender, EventArgs e)

@@ -107,6 +107,9 @@ public class MainWindowTests
 		Entry ("Entry_Char").Text = "Z";
 		Click ("B_DispChar");
 		Assert.AreEqual ("|Inicio de testeZ    |" + Blank, Screen ());
+		Entry ("Entry_Char").Text = "";
+		Click ("B_DispChar");
+		Assert.AreEqual ("Disp_Char(5A)", Calls ().Last ());
 	}
 
 	[Test]
@@ -115,6 +118,9 @@ public class MainWindowTests
 		Entry ("Entry_X").Text = "3";
 		Entry ("Entry_Y").Text = "2";
 		Click ("B_Gotoxy");
+		Entry ("Entry_X").Text = "";
+		Click ("B_Gotoxy");
+		Assert.AreEqual ("Gotoxy(3, 2)", Calls ().Last ());
 		Entry ("Entry_X").Text = Entry ("Entry_Y").Text = "";
 		Assert.AreEqual ("3,2", Cursor ());
 	}
