@@ -219,7 +219,7 @@ public partial class MainWindow: Gtk.Window
     {
 			// Sends the current entry text unchanged; an empty entry passes an empty string to the
 			// driver.
-			Disp(Entry_Disp.Text.ToString());
+			Disp(Entry_Disp.Text);
 	}
 
     protected void EnableClick (object sender, EventArgs e)
@@ -387,14 +387,14 @@ public partial class MainWindow: Gtk.Window
     protected void SetIntClick (object sender, EventArgs e)
     {
             int return_code = 0;
-            return_code = Set_Interface(Entry_Stat.Text.ToString());
+            return_code = Set_Interface(Entry_Stat.Text);
 			
             // -1 shows "Nack" and zero or more shows "OK"; other negative codes leave the label as
             // it was.
             if (return_code == -1)
-                L_SI.LabelProp = ("Nack");
+                L_SI.LabelProp = "Nack";
             if (return_code >= 0)
-                L_SI.LabelProp = ("OK"); 
+                L_SI.LabelProp = "OK"; 
 	}  
   
   
@@ -425,12 +425,11 @@ public partial class MainWindow: Gtk.Window
     protected void UDGClick (object sender, EventArgs e)
     {
 			byte i = 0;
-			char C = (char) 0x00;
 
             // The cursor is hidden for the animation and set to blink when it ends.
             Cursor_Off();
 			// Character code 0 is printed once; later Set_Udg calls on slot 0 change how it looks.
-			Disp_Char(C);
+			Disp_Char('\0');
 			// Two passes of eight frames at 100 ms each block the GTK thread for about 1.6 s, so
 			// the window does not respond until the loop ends.
 			for (i=0;i<2;i++)
