@@ -5,7 +5,7 @@ using Gtk;
 using NUnit.Framework;
 
 /// <summary>
-/// The window's jobs, clicked as a user clicks them; the unit's side is read from the trace that
+/// The window's buttons, clicked as a user clicks them; the unit's side is read from the trace that
 /// the driver's stand-in appends to the file named by SK_ACCESS_TRACE.
 /// </summary>
 [TestFixture]
